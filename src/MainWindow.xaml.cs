@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Windows;
 using System.Windows.Controls;
+using Microsoft.Win32;
 
 namespace texteditor;
 /// <summary>
@@ -20,5 +22,21 @@ public partial class MainWindow : Window
     private void MenuItem_Click(object sender, RoutedEventArgs e)
     {
         Console.WriteLine("asd");
+        if (e.OriginalSource == open)
+        {
+            var dialog = new OpenFileDialog();
+            if (dialog.ShowDialog() == true)
+            {
+                text.Text = File.ReadAllText(dialog.FileName);
+            }
+        }
+        else if (e.OriginalSource == save)
+        {
+            var dialog = new SaveFileDialog();
+            if (dialog.ShowDialog() == true)
+            {
+                File.WriteAllText(dialog.FileName, text.Text);
+            }
+        }
     }
 }
